@@ -1,0 +1,5 @@
+namespace Zalvotia.Iov.RtkAccount.Localization;
+
+public class RtkAccountResource
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Iov.RtkAccount;
+
+public class RtkAccountApplicationContractsModule : AbpModule
+{
+}
