@@ -33,7 +33,7 @@ public class RtkAccountManagementAppService : CrudAppService<
         RtkAccountManagement rtkAccount = await _repository.GetOrBindAsync(deviceNo);
         if (rtkAccount == null)
         {
-            RtkAccountManagementDto rtkAccountManagementDto = new RtkAccountManagementDto()
+            return new RtkAccountManagementDto()
             {
                 Supplier = "",
                 Server = "",
@@ -46,8 +46,6 @@ public class RtkAccountManagementAppService : CrudAppService<
                 BindTime = DateTime.MinValue,
                 Status = 0
             };
-
-            return rtkAccountManagementDto;
         }
         return await MapToGetOutputDtoAsync(rtkAccount);
     }
